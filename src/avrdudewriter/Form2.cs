@@ -276,6 +276,7 @@ namespace avrdudewriter2
             for (i = 0; i < cnt; i++)
             {
                 System.String[] valu = str[i].Split(new Char[] { ',' });
+                Array.Resize(ref valu, Math.Max(valu.Length, MAX));     // a line with fewer fields: the missing ones are empty
                 switch (valu[0])
                 {
                     case "avrdude.exe":

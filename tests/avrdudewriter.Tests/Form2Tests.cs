@@ -109,11 +109,12 @@ public class Form2Tests : IDisposable
     [Fact]
     public void StartWithConfigIniShowsItsLinesAndReportsAnUnknownOne()
     {
-        File.WriteAllText(Form1.configPath, "avrdude.exe,,\"C:\\avr\\avrdude.exe\"\r\nfoo,1\r\nbaudrate,-b,57600,,,,\r\nmode,1");
+        File.WriteAllText(Form1.configPath, "avrdude.exe,,\"C:\\avr\\avrdude.exe\"\r\nfoo,1\r\nport,-P,COM3\r\nbaudrate,-b,57600,,,,\r\nmode,1");
         Answer("OK");
         Start(form =>
         {
             Assert.Equal("\"C:\\avr\\avrdude.exe\"", Box(form, "TextBox1").Text);
+            Assert.Equal("COM3", Box(form, "port2").Text);    // a line with fewer fields loads, and so do the lines after it
             Assert.Equal("57600", Box(form, "baudrate2").Text);
             Assert.True(((CheckBox)Box(form, "checkBox1")).Checked);
         });
