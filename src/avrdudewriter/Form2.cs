@@ -43,12 +43,12 @@ namespace avrdudewriter2
 
             if(Form1.initialMode)
             {
-                test();
+                setDarkMode();
             } 
 
         }
 
-        private void test()
+        private void setDarkMode()
         {
             this.BackColor = System.Drawing.Color.Black;
             this.ForeColor = System.Drawing.Color.White;
