@@ -50,10 +50,10 @@ namespace avrdudewriter2
             this.baudrate2 = new System.Windows.Forms.TextBox();
             this.baudrate1 = new System.Windows.Forms.TextBox();
             this.baudrate0 = new System.Windows.Forms.Label();
-            this.TextBox1 = new System.Windows.Forms.TextBox();
+            this.avrdudeexe2 = new System.Windows.Forms.TextBox();
             this.avrdudeexe0 = new System.Windows.Forms.Label();
             this.avrdudeconf0 = new System.Windows.Forms.Label();
-            this.TextBox2 = new System.Windows.Forms.TextBox();
+            this.avrdudeconf2 = new System.Windows.Forms.TextBox();
             this.partno5 = new System.Windows.Forms.TextBox();
             this.partno6 = new System.Windows.Forms.TextBox();
             this.partno4 = new System.Windows.Forms.TextBox();
@@ -314,15 +314,15 @@ namespace avrdudewriter2
             this.baudrate0.TabIndex = 0;
             this.baudrate0.Text = "baudrate\r\n(-b:small)";
             // 
-            // TextBox1
+            // avrdudeexe2
             // 
-            this.TextBox1.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.TextBox1.Location = new System.Drawing.Point(158, 39);
-            this.TextBox1.Multiline = true;
-            this.TextBox1.Name = "TextBox1";
-            this.TextBox1.Size = new System.Drawing.Size(623, 42);
-            this.TextBox1.TabIndex = 1;
-            this.TextBox1.Text = "\r\n";
+            this.avrdudeexe2.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.avrdudeexe2.Location = new System.Drawing.Point(158, 39);
+            this.avrdudeexe2.Multiline = true;
+            this.avrdudeexe2.Name = "avrdudeexe2";
+            this.avrdudeexe2.Size = new System.Drawing.Size(623, 42);
+            this.avrdudeexe2.TabIndex = 1;
+            this.avrdudeexe2.Text = "\r\n";
             // 
             // avrdudeexe0
             // 
@@ -342,14 +342,14 @@ namespace avrdudewriter2
             this.avrdudeconf0.TabIndex = 0;
             this.avrdudeconf0.Text = "avrdude.conf";
             // 
-            // TextBox2
+            // avrdudeconf2
             // 
-            this.TextBox2.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.TextBox2.Location = new System.Drawing.Point(161, 87);
-            this.TextBox2.Multiline = true;
-            this.TextBox2.Name = "TextBox2";
-            this.TextBox2.Size = new System.Drawing.Size(620, 42);
-            this.TextBox2.TabIndex = 2;
+            this.avrdudeconf2.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.avrdudeconf2.Location = new System.Drawing.Point(161, 87);
+            this.avrdudeconf2.Multiline = true;
+            this.avrdudeconf2.Name = "avrdudeconf2";
+            this.avrdudeconf2.Size = new System.Drawing.Size(620, 42);
+            this.avrdudeconf2.TabIndex = 2;
             // 
             // partno5
             // 
@@ -1011,9 +1011,9 @@ namespace avrdudewriter2
             this.Controls.Add(this.partno1);
             this.Controls.Add(this.partno0);
             this.Controls.Add(this.avrdudeconf0);
-            this.Controls.Add(this.TextBox2);
+            this.Controls.Add(this.avrdudeconf2);
             this.Controls.Add(this.avrdudeexe0);
-            this.Controls.Add(this.TextBox1);
+            this.Controls.Add(this.avrdudeexe2);
             this.Controls.Add(this.baudrate5);
             this.Controls.Add(this.baudrate6);
             this.Controls.Add(this.baudrate4);
@@ -1074,10 +1074,10 @@ namespace avrdudewriter2
         private System.Windows.Forms.TextBox baudrate2;
         private System.Windows.Forms.TextBox baudrate1;
         private System.Windows.Forms.Label baudrate0;
-        private System.Windows.Forms.TextBox TextBox1;
+        private System.Windows.Forms.TextBox avrdudeexe2;
         private System.Windows.Forms.Label avrdudeexe0;
         private System.Windows.Forms.Label avrdudeconf0;
-        private System.Windows.Forms.TextBox TextBox2;
+        private System.Windows.Forms.TextBox avrdudeconf2;
         private System.Windows.Forms.TextBox partno5;
         private System.Windows.Forms.TextBox partno6;
         private System.Windows.Forms.TextBox partno4;

@@ -56,8 +56,8 @@ namespace avrdudewriter2
             menuStrip1.BackColor = System.Drawing.Color.DarkGray;
             menuStrip1.ForeColor = System.Drawing.Color.White;
 
-            TextBox1.BackColor = System.Drawing.Color.Black;
-            TextBox1.ForeColor = System.Drawing.Color.White;
+            avrdudeexe2.BackColor = System.Drawing.Color.Black;
+            avrdudeexe2.ForeColor = System.Drawing.Color.White;
 
             avrdudeexe0.BackColor = System.Drawing.Color.Black;
             avrdudeexe0.ForeColor = System.Drawing.Color.White;
@@ -68,8 +68,8 @@ namespace avrdudewriter2
             avrdudeexebutton.BackColor = System.Drawing.Color.Black;
             avrdudeexebutton.ForeColor = System.Drawing.Color.Red;
 
-            TextBox2.BackColor = System.Drawing.Color.Black;
-            TextBox2.ForeColor = System.Drawing.Color.White;
+            avrdudeconf2.BackColor = System.Drawing.Color.Black;
+            avrdudeconf2.ForeColor = System.Drawing.Color.White;
 
             avrdudeconf0.BackColor = System.Drawing.Color.Black;
             avrdudeconf0.ForeColor = System.Drawing.Color.White;
@@ -281,11 +281,11 @@ namespace avrdudewriter2
                 {
                     case "avrdude.exe":
                         avrdudeexe1.Text = valu[1];
-                        TextBox1.Text = valu[2];
+                        avrdudeexe2.Text = valu[2];
                         break;
                     case "avrdude.conf":
                         avrdudeconf1.Text = valu[1];
-                        TextBox2.Text = valu[2];
+                        avrdudeconf2.Text = valu[2];
                         break;
                     case "programmer":
                         for (int j = 1; j<MAX; j++)
@@ -476,8 +476,8 @@ namespace avrdudewriter2
         private void readscreendata()
         {
             screenData = 
-                "avrdude.exe," + avrdudeexe1.Text + "," + TextBox1.Text +
-                "\r\navrdude.conf," + avrdudeconf1.Text + "," + TextBox2.Text +
+                "avrdude.exe," + avrdudeexe1.Text + "," + avrdudeexe2.Text +
+                "\r\navrdude.conf," + avrdudeconf1.Text + "," + avrdudeconf2.Text +
                 "\r\nprogrammer," + programmer1.Text + "," + programmer2.Text + "," + programmer3.Text + "," + programmer4.Text + "," + programmer5.Text + "," + programmer6.Text +
                 "\r\nport," + port1.Text + "," + port2.Text + "," + port3.Text + "," + port4.Text + "," + port5.Text + "," + port6.Text +
                 "\r\nbaudrate," + baudrate1.Text + "," + baudrate2.Text + "," + baudrate3.Text + "," + baudrate4.Text + "," + baudrate5.Text + "," + baudrate6.Text +
@@ -521,7 +521,7 @@ namespace avrdudewriter2
             String filepath = fileSelect("avrdude.exe", "Select avrdude.exe", "avrdude|avrdude.exe");
             if( filepath != null )
             {
-                TextBox1.Text = "\"" + filepath + "\"";
+                avrdudeexe2.Text = "\"" + filepath + "\"";
             }
         }
 
@@ -541,7 +541,7 @@ namespace avrdudewriter2
             String filepath = fileSelect("avrdude.conf", "Select avrdude.conf", "avrdude|avrdude.conf");
             if (filepath != null)
             {
-                TextBox2.Text = "\"" + filepath + "\"";
+                avrdudeconf2.Text = "\"" + filepath + "\"";
             }
         }
 

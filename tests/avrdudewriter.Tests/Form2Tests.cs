@@ -113,7 +113,7 @@ public class Form2Tests : IDisposable
         Answer("OK");
         Start(form =>
         {
-            Assert.Equal("\"C:\\avr\\avrdude.exe\"", Box(form, "TextBox1").Text);
+            Assert.Equal("\"C:\\avr\\avrdude.exe\"", Box(form, "avrdudeexe2").Text);
             Assert.Equal("COM3", Box(form, "port2").Text);    // a line with fewer fields loads, and so do the lines after it
             Assert.Equal("57600", Box(form, "baudrate2").Text);
             Assert.True(((CheckBox)Box(form, "checkBox1")).Checked);
@@ -150,11 +150,11 @@ public class Form2Tests : IDisposable
         {
             Answer("Open", exe);
             ((Button)Box(form, "avrdudeexebutton")).PerformClick();
-            Assert.Equal("\"" + exe + "\"", Box(form, "TextBox1").Text);
+            Assert.Equal("\"" + exe + "\"", Box(form, "avrdudeexe2").Text);
             Assert.Equal(dir, Form1.currentDirectory);
             Answer("Cancel");
             ((Button)Box(form, "avrdudeexebutton")).PerformClick();
-            Assert.Equal("\"" + exe + "\"", Box(form, "TextBox1").Text);
+            Assert.Equal("\"" + exe + "\"", Box(form, "avrdudeexe2").Text);
         });
         Directory.Delete(dir, true);
         Assert.Equal(new[] { "Select avrdude.exe", "Select avrdude.exe" }, messages.Take(2));
