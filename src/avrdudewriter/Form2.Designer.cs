@@ -115,7 +115,7 @@ namespace avrdudewriter2
             this.option0 = new System.Windows.Forms.Label();
             this.mode0 = new System.Windows.Forms.Label();
             this.mode1 = new System.Windows.Forms.TextBox();
-            this.checkBox1 = new System.Windows.Forms.CheckBox();
+            this.modecheckbox = new System.Windows.Forms.CheckBox();
             this.avrdudeexe1 = new System.Windows.Forms.TextBox();
             this.avrdudeconf1 = new System.Windows.Forms.TextBox();
             this.panel1 = new System.Windows.Forms.Panel();
@@ -893,16 +893,16 @@ namespace avrdudewriter2
             this.mode1.TabStop = false;
             this.mode1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
-            // checkBox1
+            // modecheckbox
             // 
-            this.checkBox1.AutoSize = true;
-            this.checkBox1.Location = new System.Drawing.Point(162, 406);
-            this.checkBox1.Name = "checkBox1";
-            this.checkBox1.Size = new System.Drawing.Size(56, 16);
-            this.checkBox1.TabIndex = 82;
-            this.checkBox1.Text = "on/off";
-            this.checkBox1.UseVisualStyleBackColor = true;
-            this.checkBox1.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.modecheckbox.AutoSize = true;
+            this.modecheckbox.Location = new System.Drawing.Point(162, 406);
+            this.modecheckbox.Name = "modecheckbox";
+            this.modecheckbox.Size = new System.Drawing.Size(56, 16);
+            this.modecheckbox.TabIndex = 82;
+            this.modecheckbox.Text = "on/off";
+            this.modecheckbox.UseVisualStyleBackColor = true;
+            this.modecheckbox.CheckedChanged += new System.EventHandler(this.modecheckbox_CheckedChanged);
             // 
             // avrdudeexe1
             // 
@@ -956,7 +956,7 @@ namespace avrdudewriter2
             this.ClientSize = new System.Drawing.Size(800, 435);
             this.Controls.Add(this.avrdudeconf1);
             this.Controls.Add(this.avrdudeexe1);
-            this.Controls.Add(this.checkBox1);
+            this.Controls.Add(this.modecheckbox);
             this.Controls.Add(this.mode1);
             this.Controls.Add(this.mode0);
             this.Controls.Add(this.option5);
@@ -1139,7 +1139,7 @@ namespace avrdudewriter2
         private System.Windows.Forms.ToolStripMenuItem filePathToolStripMenuItem;
         private System.Windows.Forms.Label mode0;
         private System.Windows.Forms.TextBox mode1;
-        private System.Windows.Forms.CheckBox checkBox1;
+        private System.Windows.Forms.CheckBox modecheckbox;
         private System.Windows.Forms.TextBox avrdudeexe1;
         private System.Windows.Forms.TextBox avrdudeconf1;
         private System.Windows.Forms.Panel panel1;

@@ -431,10 +431,10 @@ namespace avrdudewriter2
                         mode1.Text = valu[1];
                         if( mode1.Text=="0")
                         {
-                            checkBox1.Checked = false;
+                            modecheckbox.Checked = false;
                         } else if( mode1.Text=="1")
                         {
-                            checkBox1.Checked = true;
+                            modecheckbox.Checked = true;
                         }
                         break;
 
@@ -600,12 +600,12 @@ namespace avrdudewriter2
             MessageBox.Show(Form1.configPath, "filePath:");
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void modecheckbox_CheckedChanged(object sender, EventArgs e)
         {
-            if(!checkBox1.Checked)
+            if(!modecheckbox.Checked)
             {
                 mode1.Text = "0";
-            } else if(checkBox1.Checked)
+            } else if(modecheckbox.Checked)
             {
                 mode1.Text = "1";
             }

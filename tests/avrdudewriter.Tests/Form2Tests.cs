@@ -116,7 +116,7 @@ public class Form2Tests : IDisposable
             Assert.Equal("\"C:\\avr\\avrdude.exe\"", Box(form, "avrdudeexe2").Text);
             Assert.Equal("COM3", Box(form, "port2").Text);    // a line with fewer fields loads, and so do the lines after it
             Assert.Equal("57600", Box(form, "baudrate2").Text);
-            Assert.True(((CheckBox)Box(form, "checkBox1")).Checked);
+            Assert.True(((CheckBox)Box(form, "modecheckbox")).Checked);
         });
         Assert.Equal("check config.ini", messages.First());
     }
@@ -126,7 +126,7 @@ public class Form2Tests : IDisposable
     {
         Start(form =>
         {
-            CheckBox box = (CheckBox)Box(form, "checkBox1");
+            CheckBox box = (CheckBox)Box(form, "modecheckbox");
             box.Checked = true;
             Assert.Equal("1", Box(form, "mode1").Text);
             box.Checked = false;
